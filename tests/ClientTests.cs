@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
@@ -91,6 +92,21 @@ namespace LightSwitchApplication.Tests
             Stream fragment = Assert.Single(loader.LoadModelFragments());
             Assert.Equal(new[] { "CreateNewSomeData", "DiagramScreen", "EditableSomeDatasGrid" },
                 XDocument.Load(fragment).Descendants("Screen").Select(s => (string)s.Attribute("Name")));
+        }
+
+        [Fact]
+        public void DiagramControlListsTheScreensSomeDatasAndHandlesTheSelection()
+        {
+            XNamespace presentation = "http://schemas.microsoft.com/winfx/2006/xaml/presentation";
+            string folder = AppContext.BaseDirectory;
+
+            XElement list = XDocument.Load(Path.Combine(folder, "RDUserControl.xaml")).Descendants(presentation + "ListBox").Single();
+            Assert.Equal("{Binding Screen.SomeDatas}", (string)list.Attribute("ItemsSource"));
+            string handler = (string)list.Attribute("SelectionChanged");
+            Assert.Contains($"void {handler}(object sender, SelectionChangedEventArgs e)", File.ReadAllText(Path.Combine(folder, "RDUserControl.xaml.cs")));
+            XElement control = XDocument.Load(new ClientModuleLoader().LoadModelFragments().Single()).Descendants("Control").Single();
+            Assert.Equal(("DiagramScreen", "LSRDControl.RDUserControl", "SomeDatas"),
+                ((string)control.Parent.Attribute("Name"), (string)control.Attribute("Type"), (string)control.Attribute("Data")));
         }
     }
 }
