@@ -44,10 +44,7 @@ namespace Microsoft.LightSwitch.Model
     {
         public ModuleDefinitionLoaderAttribute(string moduleName)
         {
-            ModuleName = moduleName;
         }
-
-        public string ModuleName { get; }
     }
 
     public interface IApplicationDefinition
