@@ -269,9 +269,7 @@ namespace LightSwitchApplication
         
         private static void _ShowCreateNewSomeData_InvokeMethod(Application.DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<object> args)
         {
-          bool handled = false;
-          if ((handled == false))
-            d.ShowScreen("LightSwitchApplication:CreateNewSomeData", (() => CreateNewSomeData.CreateInstance()), ((System.Collections.Generic.IEnumerable<object>)(args)));
+          d.ShowScreen("LightSwitchApplication:CreateNewSomeData", (() => CreateNewSomeData.CreateInstance()), args);
         }
         
         public static readonly Microsoft.LightSwitch.Details.Framework.ApplicationMethod<Application, Application.DetailsClass>.Entry ShowDiagramScreen = new global::Microsoft.LightSwitch.Details.Framework.ApplicationMethod<Application, Application.DetailsClass>.Entry("ShowDiagramScreen", new global::Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Application.DetailsClass, Microsoft.LightSwitch.Details.Framework.ApplicationMethod<Application, Application.DetailsClass>.Data>(_ShowDiagramScreen_Stub), new global::System.Func<Application.DetailsClass, System.Collections.ObjectModel.ReadOnlyCollection<object>, global::System.Exception, global::System.Exception>(_ShowDiagramScreen_CanInvoke), new global::System.Action<Application.DetailsClass, System.Collections.ObjectModel.ReadOnlyCollection<object>>(_ShowDiagramScreen_InvokeMethod));
@@ -288,9 +286,7 @@ namespace LightSwitchApplication
         
         private static void _ShowDiagramScreen_InvokeMethod(Application.DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<object> args)
         {
-          bool handled = false;
-          if ((handled == false))
-            d.ShowScreen("LightSwitchApplication:DiagramScreen", (() => DiagramScreen.CreateInstance()), ((System.Collections.Generic.IEnumerable<object>)(args)));
+          d.ShowScreen("LightSwitchApplication:DiagramScreen", (() => DiagramScreen.CreateInstance()), args);
         }
 
         public static readonly Microsoft.LightSwitch.Details.Framework.ApplicationMethod<Application, Application.DetailsClass>.Entry ShowEditableSomeDatasGrid = new global::Microsoft.LightSwitch.Details.Framework.ApplicationMethod<Application, Application.DetailsClass>.Entry("ShowEditableSomeDatasGrid", new global::Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Application.DetailsClass, Microsoft.LightSwitch.Details.Framework.ApplicationMethod<Application, Application.DetailsClass>.Data>(_ShowEditableSomeDatasGrid_Stub), new global::System.Func<Application.DetailsClass, System.Collections.ObjectModel.ReadOnlyCollection<object>, global::System.Exception, global::System.Exception>(_ShowEditableSomeDatasGrid_CanInvoke), new global::System.Action<Application.DetailsClass, System.Collections.ObjectModel.ReadOnlyCollection<object>>(_ShowEditableSomeDatasGrid_InvokeMethod));
@@ -307,9 +303,7 @@ namespace LightSwitchApplication
         
         private static void _ShowEditableSomeDatasGrid_InvokeMethod(Application.DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<object> args)
         {
-          bool handled = false;
-          if ((handled == false))
-            d.ShowScreen("LightSwitchApplication:EditableSomeDatasGrid", (() => EditableSomeDatasGrid.CreateInstance()), ((System.Collections.Generic.IEnumerable<object>)(args)));
+          d.ShowScreen("LightSwitchApplication:EditableSomeDatasGrid", (() => EditableSomeDatasGrid.CreateInstance()), args);
         }
       }
     }

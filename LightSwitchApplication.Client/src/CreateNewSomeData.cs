@@ -86,8 +86,7 @@ namespace LightSwitchApplication
 
             private static bool __CreateNewSomeData_InvokeSavingEvent(CreateNewSomeData s)
             {
-                bool _result = false;
-                return _result;
+                return false;
             }
 
             private static void __CreateNewSomeData_InvokeSavedEvent(CreateNewSomeData s)
@@ -96,8 +95,7 @@ namespace LightSwitchApplication
 
             private static bool __CreateNewSomeData_InvokeClosingEvent(CreateNewSomeData s)
             {
-                bool _result = false;
-                return _result;
+                return false;
             }
 
             private static void __CreateNewSomeData_InvokeCreated(CreateNewSomeData s)
@@ -110,8 +108,7 @@ namespace LightSwitchApplication
 
             private static bool __CreateNewSomeData_InvokeSaveErrorEvent(CreateNewSomeData s, System.Exception ex)
             {
-                bool _result = false;
-                return _result;
+                return false;
             }
 
             public DetailsClass() :

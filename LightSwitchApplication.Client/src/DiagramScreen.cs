@@ -81,8 +81,7 @@ namespace LightSwitchApplication
 
             private static bool __DiagramScreen_InvokeSavingEvent(DiagramScreen s)
             {
-                bool _result = false;
-                return _result;
+                return false;
             }
 
             private static void __DiagramScreen_InvokeSavedEvent(DiagramScreen s)
@@ -91,8 +90,7 @@ namespace LightSwitchApplication
 
             private static bool __DiagramScreen_InvokeClosingEvent(DiagramScreen s)
             {
-                bool _result = false;
-                return _result;
+                return false;
             }
 
             private static void __DiagramScreen_InvokeCreated(DiagramScreen s)
@@ -105,8 +103,7 @@ namespace LightSwitchApplication
 
             private static bool __DiagramScreen_InvokeSaveErrorEvent(DiagramScreen s, System.Exception ex)
             {
-                bool _result = false;
-                return _result;
+                return false;
             }
 
             public DetailsClass() :

@@ -81,8 +81,7 @@ namespace LightSwitchApplication
 
             private static bool __EditableSomeDatasGrid_InvokeSavingEvent(EditableSomeDatasGrid s)
             {
-                bool _result = false;
-                return _result;
+                return false;
             }
 
             private static void __EditableSomeDatasGrid_InvokeSavedEvent(EditableSomeDatasGrid s)
@@ -91,8 +90,7 @@ namespace LightSwitchApplication
 
             private static bool __EditableSomeDatasGrid_InvokeClosingEvent(EditableSomeDatasGrid s)
             {
-                bool _result = false;
-                return _result;
+                return false;
             }
 
             private static void __EditableSomeDatasGrid_InvokeCreated(EditableSomeDatasGrid s)
@@ -105,8 +103,7 @@ namespace LightSwitchApplication
 
             private static bool __EditableSomeDatasGrid_InvokeSaveErrorEvent(EditableSomeDatasGrid s, System.Exception ex)
             {
-                bool _result = false;
-                return _result;
+                return false;
             }
 
             public DetailsClass() :
