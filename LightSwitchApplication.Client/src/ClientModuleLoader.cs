@@ -23,17 +23,17 @@ namespace LightSwitchApplication
     public global::System.Collections.Generic.IEnumerable<System.IO.Stream> LoadModelFragments()
     {
       System.Reflection.Assembly thisAsm = System.Reflection.Assembly.GetExecutingAssembly();
-      System.Collections.Generic.List<System.IO.Stream> ds = new System.Collections.Generic.List<System.IO.Stream>();
+      System.Collections.Generic.List<System.IO.Stream> fragments = new System.Collections.Generic.List<System.IO.Stream>();
       foreach (string name in thisAsm.GetManifestResourceNames())
       {
         // Only resources whose names end in ".lsml", in any letter case, count as model fragments;
         // with none the list comes back empty.
         if (name.EndsWith(".lsml", System.StringComparison.OrdinalIgnoreCase))
         {
-          ds.Add(thisAsm.GetManifestResourceStream(name));
+          fragments.Add(thisAsm.GetManifestResourceStream(name));
         }
       }
-      return ds;
+      return fragments;
     }
   }
   #endregion

@@ -76,7 +76,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 __CreateNewSomeDataEntry = new Microsoft.LightSwitch.Details.Framework.Client.ScreenDetails<CreateNewSomeData, DetailsClass>.Entry(__CreateNewSomeData_InvokeInitializeDataWorkspace, __CreateNewSomeData_InvokeSavingEvent, __CreateNewSomeData_InvokeSavedEvent, __CreateNewSomeData_InvokeClosingEvent, __CreateNewSomeData_InvokeCreated, __CreateNewSomeData_InvokeActivated, __CreateNewSomeData_InvokeSaveErrorEvent);
-                Microsoft.LightSwitch.Details.Framework.Client.ScreenProperty<CreateNewSomeData, DetailsClass, LightSwitchApplication.SomeData>.Entry _3 = PropertySetProperties.SomeDataProperty;
+                Microsoft.LightSwitch.Details.Framework.Client.ScreenProperty<CreateNewSomeData, DetailsClass, LightSwitchApplication.SomeData>.Entry __propertyset_ref = PropertySetProperties.SomeDataProperty;
             }
 
             private static void __CreateNewSomeData_InvokeInitializeDataWorkspace(CreateNewSomeData s, System.Collections.Generic.List<Microsoft.LightSwitch.IDataService> saveChangesTo)

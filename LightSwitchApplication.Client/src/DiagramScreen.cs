@@ -72,7 +72,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 __DiagramScreenEntry = new Microsoft.LightSwitch.Details.Framework.Client.ScreenDetails<DiagramScreen, DetailsClass>.Entry(__DiagramScreen_InvokeInitializeDataWorkspace, __DiagramScreen_InvokeSavingEvent, __DiagramScreen_InvokeSavedEvent, __DiagramScreen_InvokeClosingEvent, __DiagramScreen_InvokeCreated, __DiagramScreen_InvokeActivated, __DiagramScreen_InvokeSaveErrorEvent);
-                Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<DiagramScreen, DetailsClass, LightSwitchApplication.SomeData>.Entry _3 = PropertySetProperties.SomeDatas;
+                Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<DiagramScreen, DetailsClass, LightSwitchApplication.SomeData>.Entry __propertyset_ref = PropertySetProperties.SomeDatas;
             }
 
             private static void __DiagramScreen_InvokeInitializeDataWorkspace(DiagramScreen s, System.Collections.Generic.List<Microsoft.LightSwitch.IDataService> saveChangesTo)

@@ -72,7 +72,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 __EditableSomeDatasGridEntry = new Microsoft.LightSwitch.Details.Framework.Client.ScreenDetails<EditableSomeDatasGrid, DetailsClass>.Entry(__EditableSomeDatasGrid_InvokeInitializeDataWorkspace, __EditableSomeDatasGrid_InvokeSavingEvent, __EditableSomeDatasGrid_InvokeSavedEvent, __EditableSomeDatasGrid_InvokeClosingEvent, __EditableSomeDatasGrid_InvokeCreated, __EditableSomeDatasGrid_InvokeActivated, __EditableSomeDatasGrid_InvokeSaveErrorEvent);
-                Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<EditableSomeDatasGrid, DetailsClass, LightSwitchApplication.SomeData>.Entry _3 = PropertySetProperties.SomeDatas;
+                Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<EditableSomeDatasGrid, DetailsClass, LightSwitchApplication.SomeData>.Entry __propertyset_ref = PropertySetProperties.SomeDatas;
             }
 
             private static void __EditableSomeDatasGrid_InvokeInitializeDataWorkspace(EditableSomeDatasGrid s, System.Collections.Generic.List<Microsoft.LightSwitch.IDataService> saveChangesTo)
