@@ -19,10 +19,9 @@ namespace LSRDControl
         {
             var lightSwitch = this.diagram.AddShape("LightSwitch", CommonShapeType.Process, new Point(100, 100));
             var telerik = this.diagram.AddShape("Telerik", CommonShapeType.Activity, new Point(500, 100));
-            var connection = this.diagram.AddConnection(lightSwitch, telerik);
             // AddConnection returns the core connection interface; the cast exposes stroke and cap
             // properties.
-            var rdConnection = connection as RadDiagramConnection;
+            var rdConnection = this.diagram.AddConnection(lightSwitch, telerik) as RadDiagramConnection;
             rdConnection.StrokeThickness = 2;
             rdConnection.TargetCapType = CapType.Arrow;
         }
